@@ -21,14 +21,18 @@ public class SalesOrderLineDetails : BusinessObject {
     /// </summary>
     private static string _TYPE_NAME = Type.GetType("SalesOrderLineDetails").AssemblyQualifiedName;
 
-    private static string TAG_OrderNumber = "OrderNumber";
-    private static string TAG_PositionNumber = "PositionNumber";
-    private static string TAG_SequenceNumber = "SequenceNumber";
+    /// <summary>
+    /// The tags are the tdsls401 columns that ShowSalesOrderLinesDetails reads into these members;
+    /// tdsls401 has no column for the component sequence number.
+    /// </summary>
+    private static string TAG_OrderNumber = "orno";
+    private static string TAG_PositionNumber = "pono";
+    private static string TAG_SequenceNumber = "sqnb";
     private static string TAG_ComponentSequenceNumber = "ComponentSequenceNumber";
-    private static string TAG_Quantity = "Quantity";
-    private static string TAG_PlannedDeliveryDate = "PlannedDeliveryDate";
-    private static string TAG_ShippingWarehouse = "ShippingWarehouse";
-    private static string TAG_OrderPromisingStatus = "OrderPromisingStatus";
+    private static string TAG_Quantity = "qoor";
+    private static string TAG_PlannedDeliveryDate = "ddta";
+    private static string TAG_ShippingWarehouse = "cwar";
+    private static string TAG_OrderPromisingStatus = "oprs";
 
     /// <summary>
     /// These slot indices are shared by the accessors and registerTagName. They run from 0 to 7
