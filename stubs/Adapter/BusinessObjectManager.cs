@@ -23,7 +23,6 @@ namespace OpenWorld.Adapter.Boi
 
         protected Iterator baanSqlQueryIterator(BaanSqlQuerySpec spec, string[] values)
         {
-            getBusinessObjectTypes();
             ErpCursor cursor = ErpServer.Current.Query(spec.query,
                 spec.parameters.Select((p, i) => new ErpArgument(p.name, p.type, null, values[i])).ToList());
             return new Iterator((offset, count) => cursor.Fetch(offset, count).ConvertAll(row => toObject(spec, row)));
@@ -67,7 +66,6 @@ namespace OpenWorld.Adapter.Boi
         /// <summary>Values go to the primal parameters and objects to the business-object ones, each in spec order.</summary>
         private List<ErpRow> call(string module, string function, BaanDllCallParameterSpec[] parameters, string[] values, BusinessObject[] objects)
         {
-            getBusinessObjectTypes();
             BaanDllCallParameterSpec[] primal = parameters.Where(p => !p.isBusinessObject).ToArray();
             BaanDllCallParameterSpec[] elements = parameters.Where(p => p.isBusinessObject).ToArray();
             Dictionary<string, XElement> xml = new Dictionary<string, XElement>();

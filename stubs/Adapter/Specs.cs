@@ -58,7 +58,6 @@ namespace OpenWorld.Adapter.Boi
     public class BaanSqlQuerySpec
     {
         public readonly string query;
-        public readonly string name;
         public readonly BaanSqlQueryLayoutSpec layoutDef;
         public readonly Type type;
         public BaanSqlQueryParameterSpec[] parameters = new BaanSqlQueryParameterSpec[0];
@@ -66,7 +65,6 @@ namespace OpenWorld.Adapter.Boi
         public BaanSqlQuerySpec(string query, string name, BaanSqlQueryLayoutSpec layoutDef, Type type)
         {
             this.query = query;
-            this.name = name;
             this.layoutDef = layoutDef;
             this.type = type;
         }
@@ -106,7 +104,6 @@ namespace OpenWorld.Adapter.Boi
     {
         public readonly string module;
         public readonly string function;
-        public readonly string returnType;
         public readonly Type type;
         public BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[0];
 
@@ -114,7 +111,6 @@ namespace OpenWorld.Adapter.Boi
         {
             this.module = module;
             this.function = function;
-            this.returnType = returnType;
             this.type = type;
         }
 
@@ -127,19 +123,15 @@ namespace OpenWorld.Adapter.Boi
     /// <summary>A routine of an ERP library that answers with records of the result type.</summary>
     public class QueryByDllSpec
     {
-        public readonly string name;
         public readonly string module;
         public readonly string function;
-        public readonly string elementsTag;
         public readonly Type type;
         public QueryByDllParameterSpec[] parameters = new QueryByDllParameterSpec[0];
 
         public QueryByDllSpec(string name, string module, string function, string layout, string elementsTag, Type type)
         {
-            this.name = name;
             this.module = module;
             this.function = function;
-            this.elementsTag = elementsTag;
             this.type = type;
         }
 
