@@ -75,7 +75,7 @@ public class JobTests
         Assert.Equal(new[] { "TRF003/1" }, Keys(m.ListProjectWarehouseToWarehouseForPlanner(TransferOrder, TransferOrigin, Yes, Yes, Company)));
         Assert.Equal(new[] { "TRF006/1", "TRF006/1" }, Keys(m.ListTransferOrdersForPlanner(0, 255, "", "ZZZZZZZZZ", 0, 255, 0, 9999, 0, 9999, 0, 9999, Yes, Yes, TransferOrigin, Company)));
         Assert.Equal(8, Keys(m.ListWarehouseOrdersForPlanner(TransferOrder, TransferOrder, "", "ZZZZZZZZZ", 0, 255, 0, 9999, 0, 9999, 0, 9999, Yes, Yes, Company)).Count);
-        Assert.Equal(new[] { "SFC001/1", "SFC003/1" }, Keys(m.ListReworkOrdersForPlanner(Yes, Yes, Company)));
+        Assert.Equal(new[] { "SFC003/1" }, Keys(m.ListReworkOrdersForPlanner(Yes, Yes, Company)));
         Assert.Equal(new[] { "PUR001/1" }, Keys(m.ListPurchaseOrdersForPlanner(Yes, Yes, Company)));
         Assert.Equal(new[] { "PMN001/1" }, Keys(m.ListManualPurchaseOrdersForPlanner(Yes, Yes, Company)));
         Assert.Equal(new[] { "PUR005/1" }, Keys(m.ListSICPurchaseOrdersForPlanner(Company)));
@@ -103,8 +103,9 @@ public class JobTests
     public void PlannedTransactionListForScheduler()
     {
         List<string> keys = Keys(new PlannedInventoryTransactionsByItemManager().listForScheduler(0, 255, "", "ZZZZZZZZZ", 0, 255, 0, 9999, 0, 9999, 0, 9999, Yes, No, Company));
-        Assert.Equal(18, keys.Count);
+        Assert.Equal(19, keys.Count);
         Assert.Contains("SLS002/1", keys);
+        Assert.Contains("TRF007/1", keys);
         Assert.DoesNotContain("PUR002/1", keys);
     }
 

@@ -37,9 +37,8 @@ public class RuleTests
     public void UnrefSkipDropsAndUnrefClearKeeps()
     {
         PlannedInventoryTransactionsByItemManager m = new PlannedInventoryTransactionsByItemManager();
-        PlannedInventoryTransactionsByItemIterator rework = m.ListReworkOrdersForPlanner(Yes, Yes, Company);
-        PlannedInventoryTransactionsByItem kept = rework.nextElement();
-        Assert.Equal(("SFC001", "W09", ""), (kept.getOrderNumber(), kept.getWarehouse(), kept.getDistributionWarehouse() ?? ""));
+        PlannedInventoryTransactionsByItem kept = m.ListManualSalesOrdersForPlanner(Yes, Yes, Company).nextElement();
+        Assert.Equal(("SLM001", "W03", ""), (kept.getOrderNumber(), kept.getWarehouse(), kept.getDistributionWarehouse() ?? ""));
         Assert.DoesNotContain("PUR002/1", Keys(m.ListPurchaseOrdersForPlanner(Yes, Yes, Company)));
     }
 

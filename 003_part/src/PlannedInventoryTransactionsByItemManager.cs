@@ -603,7 +603,7 @@ public class PlannedInventoryTransactionsByItemManager : OpenWorld.Adapter.Boi.B
 			"                  {tcosys.mps, whinp100.item} REFERS TO tcibd200._index2 UNREF SKIP AND " + 
 			"                   tcibd200.plpl INRANGE :FromPlannedByPlanner AND :ToPlannedByPlanner AND " + 
 			"                   {whinp100.cprj, whinp100.item, whinp100.orno} REFERS TO tisfc001._index2 UNREF SKIP AND " + 
-			"                  {:Company, whinp100.cwar} REFERS TO tcemm112 UNREF CLEAR AND " + 
+			"                  {:Company, whinp100.cwar} REFERS TO tcemm112 UNREF SKIP AND " + 
 			"                   whinp100.cwar REFERS TO tcmcs003 UNREF SKIP AND " + 
 			"                  NOT (tcemm112.dicl = '' AND tcmcs003.nwrh = tcyesno.no) AND " + 
 			"                  {whinp100.item, tcemm112.dicl} REFERS TO cprpd100._index9 UNREF CLEAR AND " + 
@@ -1079,7 +1079,7 @@ public class PlannedInventoryTransactionsByItemManager : OpenWorld.Adapter.Boi.B
 			"                           WHERE a_whinp100.koor = whinp100.koor AND a_whinp100.orno = whinp100.orno AND a_whinp100.kotr != whinp100.kotr AND " + 
 			"                                 a_whinp100.pono =  whinp100.pono AND a_whinp100.ponb =  whinp100.ponb AND a_whinp100.boml =  whinp100.boml AND  " + 
 			"                                  (a_whinp100.kotr = tckotr.requirement OR a_whinp100.kotr = tckotr.receipt) AND " + 
-			"                                 tcmcs003.cwar = a_whinp100.cwar AND  \t\t\t\t tcemm112._index1 = {:Company, whinp100.cwar} AND  " + 
+			"                                 tcmcs003.cwar = a_whinp100.cwar AND  \t\t\t\t tcemm112._index1 = {:Company, a_whinp100.cwar} AND  " + 
 			"                                  tcmcs003.nwrh = tcyesno.no AND (tcemm112.dicl = '' or :toNettableWarehouse = 1)  " + 
 			"                                                            ) " + 
 			"                              ) OR " + 
@@ -1167,7 +1167,7 @@ public class PlannedInventoryTransactionsByItemManager : OpenWorld.Adapter.Boi.B
 			"                   whinp100.kotr = tckotr.requirement AND " + 
 			"                  whinh200._index1 = {:OrderOrigin, whinp100.orno} AND " + 
 			"                  whinh200.stty = whinh.type.warehouse AND " + 
-			"                  whinh200.sfco REFERS TO tcmcs003a UNREF SKIP AND " + 
+			"                  whinh200.stco REFERS TO tcmcs003a UNREF SKIP AND " + 
 			"                  tcmcs003a.typw = tctypw.project AND " + 
 			"                  whinh200.sfty = whinh.type.warehouse AND " + 
 			"                  {whinh200.oorg, whinh200.orno, whinh200.oset} REFERS TO whinh212 UNREF CLEAR AND " + 
