@@ -787,7 +787,7 @@ public class PlannedInventoryTransactionsByItemManager : OpenWorld.Adapter.Boi.B
 			"            AS SET WITH 1 ROWS",
 			"ListCostPricesForPlanner",
 			queryLayoutSpec,
-			(System.Type)null);
+			null);
 		// The bound columns name where each value is taken from in the parent row. The parent
 		// queries must therefore keep selecting whinh212.cprj, whinh212.cact and whinp100.item.
 		queryParameterSpecs = new BaanSqlQueryParameterSpec[3];

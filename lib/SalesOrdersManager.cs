@@ -49,7 +49,7 @@ public class SalesOrdersManager : BusinessObjectManager
       " \t\t   AND tdsls401.clyn = tcyesno.no" +
       " \t\t   AND (tdsls401.oprs = tdsls.oprs.not.accepted OR tdsls401.oprs = tdsls.oprs.pending)",
       "ShowSalesOrderLinesForOP",
-      (BaanSqlQueryLayoutSpec)null, Type.GetType("SalesOrderLines"));
+      null, Type.GetType("SalesOrderLines"));
 
   /// <summary>
   /// Values are bound by position, so the array order must match the parameter list set in the
@@ -97,7 +97,7 @@ public class SalesOrdersManager : BusinessObjectManager
       "             FROM   tdsls401" +
       "             WHERE  tdsls401._index1 = {:OrderNumber,:PositionNumber,:SequenceNumber}",
       "ShowSalesOrderLinesDetails",
-      (BaanSqlQueryLayoutSpec)null, Type.GetType("SalesOrderLineDetails"));
+      null, Type.GetType("SalesOrderLineDetails"));
 
   public SalesOrderLineDetails ShowSalesOrderLinesDetails(
           string p_OrderNumber,
@@ -187,7 +187,7 @@ public class SalesOrdersManager : BusinessObjectManager
       " \t\t   AND tdsls401.clyn = tcyesno.no" +
       " \t\t   AND tdsls401.oprs = tdsls.oprs.accepted",
       "ShowSalesOrderLinesForPlannerWithOP",
-      (BaanSqlQueryLayoutSpec)null, Type.GetType("SalesOrderLines"));
+      null, Type.GetType("SalesOrderLines"));
 
   public SalesOrderLines ShowSalesOrderLinesForPlannerWithOP(
           string p_SalesOrder,
@@ -231,7 +231,7 @@ public class SalesOrdersManager : BusinessObjectManager
       "                    left join whinh220 on whinh220._index3 = {whinh.oorg.sales, tdsls401.orno, tdsls401.pono, tdsls401.sqnb}" +
       "             WHERE  tdsls401._index1 = {:SalesOrder,:PositionNumber,:SequenceNumber}",
       "ShowSalesOrderLinesForPlanner",
-      (BaanSqlQueryLayoutSpec)null, Type.GetType("SalesOrderLines"));
+      null, Type.GetType("SalesOrderLines"));
 
   public SalesOrderLines ShowSalesOrderLinesForPlanner(
           string p_SalesOrder,

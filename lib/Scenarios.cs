@@ -89,7 +89,7 @@ public class In : OpenWorld.Adapter.Boi.BusinessObject
 		s_typeElements[0] = Parameter.initializeClass();
 		// setNames, setDependencies and initializeTypeInfo must run before registerTagName, which
 		// refers to the type by _TYPE_NAME.
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { (_TAG_NAME), ("In") });
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "In" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		OpenWorld.Adapter.Boi.BusinessObject.registerTagName(_TYPE_NAME, TAG_Parameter, m_Parameter, v_Parameter, c_Parameter);
@@ -168,7 +168,7 @@ public class Out : OpenWorld.Adapter.Boi.BusinessObject
 		s_typeCount = 1;
 		s_typeElements = new Type[s_typeCount];
 		s_typeElements[0] = OutParameter.initializeClass();
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { (_TAG_NAME), ("Out") });
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "Out" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		OpenWorld.Adapter.Boi.BusinessObject.registerTagName(_TYPE_NAME, TAG_OutParameter, m_OutParameter, v_OutParameter, c_OutParameter);
@@ -198,7 +198,7 @@ public class OutParameter : OpenWorld.Adapter.Boi.BusinessObject
   }
 	public String getTableName ()
 	{
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_TableName, null, true);
+		return (String) getPrimalMember (TypeCode.String, m_TableName, null, true);
 	}
 	public bool hasTableName ()
 	{
@@ -214,7 +214,7 @@ public class OutParameter : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public String getFieldNameAt (int index)
 	{
-		return (String) (System.Object) getPrimalMemberAt (TypeCode.String, v_FieldName, index);
+		return (String) getPrimalMemberAt (TypeCode.String, v_FieldName, index);
 	}
 	public void addFieldName (String p_FieldName)
 	{
@@ -259,7 +259,7 @@ public class OutParameter : OpenWorld.Adapter.Boi.BusinessObject
 		s_vectorCount = 1;
 		s_typeCount = 0;
 		s_typeElements = new Type[s_typeCount];
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { (_TAG_NAME), ("OutParameter") });
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "OutParameter" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		OpenWorld.Adapter.Boi.BusinessObject.registerTagName(_TYPE_NAME, TAG_TableName, m_TableName, -1, -1);
@@ -299,7 +299,7 @@ public class Parameter : OpenWorld.Adapter.Boi.BusinessObject
   }
 	public String getTableName ()
 	{
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_TableName, null, true);
+		return (String) getPrimalMember (TypeCode.String, m_TableName, null, true);
 	}
 	public bool hasTableName ()
 	{
@@ -311,7 +311,7 @@ public class Parameter : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public String getFieldName ()
 	{
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_FieldName, null, true);
+		return (String) getPrimalMember (TypeCode.String, m_FieldName, null, true);
 	}
 	public bool hasFieldName ()
 	{
@@ -323,7 +323,7 @@ public class Parameter : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public String getFrom ()
 	{
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_From, null, true);
+		return (String) getPrimalMember (TypeCode.String, m_From, null, true);
 	}
 	public bool hasFrom ()
 	{
@@ -335,7 +335,7 @@ public class Parameter : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public String getTo ()
 	{
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_To, null, true);
+		return (String) getPrimalMember (TypeCode.String, m_To, null, true);
 	}
 	public bool hasTo ()
 	{
@@ -365,7 +365,7 @@ public class Parameter : OpenWorld.Adapter.Boi.BusinessObject
 		s_vectorCount = 0;
 		s_typeCount = 0;
 		s_typeElements = new Type[s_typeCount];
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { (_TAG_NAME), ("Parameter") });
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "Parameter" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		OpenWorld.Adapter.Boi.BusinessObject.registerTagName(_TYPE_NAME, TAG_TableName, m_TableName, -1, -1);
@@ -405,7 +405,7 @@ public class Period : OpenWorld.Adapter.Boi.BusinessObject
 	/// </summary>
 	public DateTime getFrom ()
 	{
-		return (DateTime) (System.Object) getPrimalMember (TypeCode.DateTime, m_from, null, true);
+		return (DateTime) getPrimalMember (TypeCode.DateTime, m_from, null, true);
 	}
 	public bool hasFrom ()
 	{
@@ -417,7 +417,7 @@ public class Period : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public DateTime getTo ()
 	{
-		return (DateTime) (System.Object) getPrimalMember (TypeCode.DateTime, m_to, null, true);
+		return (DateTime) getPrimalMember (TypeCode.DateTime, m_to, null, true);
 	}
 	public bool hasTo ()
 	{
@@ -443,7 +443,7 @@ public class Period : OpenWorld.Adapter.Boi.BusinessObject
 		s_vectorCount = 0;
 		s_typeCount = 0;
 		s_typeElements = new Type[s_typeCount];
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { (_TAG_NAME), ("Period") });
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "Period" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		OpenWorld.Adapter.Boi.BusinessObject.registerTagName(_TYPE_NAME, TAG_from, m_from, -1, -1);
@@ -494,7 +494,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 	/// </summary>
 	public byte getAggregateQuotations ()
 	{
-		return (byte) (System.Object) getPrimalMember (TypeCode.Byte, m_AggregateQuotations, null, true);
+		return (byte) getPrimalMember (TypeCode.Byte, m_AggregateQuotations, null, true);
 	}
 	public bool hasAggregateQuotations ()
 	{
@@ -506,7 +506,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public String getDescription ()
 	{
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_Description, null, true);
+		return (String) getPrimalMember (TypeCode.String, m_Description, null, true);
 	}
 	public bool hasDescription ()
 	{
@@ -518,7 +518,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public DateTime getPlanFinishDate ()
 	{
-		return (DateTime) (System.Object) getPrimalMember (TypeCode.DateTime, m_PlanFinishDate, null, true);
+		return (DateTime) getPrimalMember (TypeCode.DateTime, m_PlanFinishDate, null, true);
 	}
 	public bool hasPlanFinishDate ()
 	{
@@ -530,7 +530,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public String getScenario ()
 	{
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_Scenario, null, true);
+		return (String) getPrimalMember (TypeCode.String, m_Scenario, null, true);
 	}
 	public bool hasScenario ()
 	{
@@ -542,7 +542,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public DateTime getPlanStartDate ()
 	{
-		return (DateTime) (System.Object) getPrimalMember (TypeCode.DateTime, m_PlanStartDate, null, true);
+		return (DateTime) getPrimalMember (TypeCode.DateTime, m_PlanStartDate, null, true);
 	}
 	public bool hasPlanStartDate ()
 	{
@@ -554,7 +554,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public byte getPlanStatus ()
 	{
-		return (byte) (System.Object) getPrimalMember (TypeCode.Byte, m_PlanStatus, null, true);
+		return (byte) getPrimalMember (TypeCode.Byte, m_PlanStatus, null, true);
 	}
 	public bool hasPlanStatus ()
 	{
@@ -585,7 +585,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 		// ActionType is read and written with false as the last argument and with its tag name,
 		// where the other members pass null and true. hasActionType checks it with hasAttribute
 		// instead of hasMember, so these three calls must change together.
-		return (String) (System.Object) getPrimalMember (TypeCode.String, m_ActionType, TAG_ActionType, false);
+		return (String) getPrimalMember (TypeCode.String, m_ActionType, TAG_ActionType, false);
 	}
 	public void setActionType (String p_ActionType)
 	{
@@ -631,7 +631,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 		// a Scenarios element inside a Scenarios element. Calling initializeClass here only works
 		// because _TYPE_NAME was already assigned a few lines up.
 		s_typeElements[0] = initializeClass();
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { (_TAG_NAME), ("Scenarios") });
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "Scenarios" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		// This is the only type that passes true as the last argument, while every other type here
 		// passes false. Keep it in step with the self-nesting member registered below under the
