@@ -337,7 +337,6 @@ public class DEMParameters : BusinessObject
     /// </summary>
     public static Type initializeClass()
     {
-        Type type = System.Type.GetType(_TYPE_NAME);
-        return type;
+        return System.Type.GetType(_TYPE_NAME);
     }
 }

@@ -13,7 +13,7 @@ using OpenWorld.Adapter.Boi;
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class SalesOrderLineDetails : BusinessObject {
 
-    public static string _TAG_NAME = $"SalesOrderLineDetails";
+    public static string _TAG_NAME = "SalesOrderLineDetails";
     /// <summary>
     /// Type.GetType with a bare name finds this class only while it stays in the global namespace
     /// of this assembly. Otherwise it returns null, reading AssemblyQualifiedName throws, and type

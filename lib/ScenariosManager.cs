@@ -4,7 +4,7 @@ using OpenWorld.Adapter.Boi;
 
 [ClassInterface (ClassInterfaceType.AutoDual)]
 public class SelectionCriteria : BusinessObject {
-	public static new string _TAG_NAME = "SelectionCriteria";
+	public static string _TAG_NAME = "SelectionCriteria";
 	private static string _TYPE_NAME = typeof(SelectionCriteria).AssemblyQualifiedName;
 
 	private static string TAG_Period = "Period";
