@@ -524,7 +524,7 @@ public class PlannedInventoryTransactionsByItem : BusinessObject {
     /// </summary>
     static PlannedInventoryTransactionsByItem() {
 
-        s_typeElements[0] = initializeClass();
+        s_typeElements[c_CostPrices] = initializeClass();
         setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "PlannedInventoryTransactionsByItem" });
         setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -84,9 +84,9 @@ public class In : OpenWorld.Adapter.Boi.BusinessObject
 		s_vectorCount = 1;
 		s_typeCount = 1;
 		s_typeElements = new Type[s_typeCount];
-		// Parameter must be able to initialize before In registers it as a dependency. Its index 0
-		// here matches c_Parameter, which is passed to registerTagName below.
-		s_typeElements[0] = Parameter.initializeClass();
+		// Parameter must be able to initialize before In registers it as a dependency. Its index
+		// c_Parameter is also passed to registerTagName below.
+		s_typeElements[c_Parameter] = Parameter.initializeClass();
 		// setNames, setDependencies and initializeTypeInfo must run before registerTagName, which
 		// refers to the type by _TYPE_NAME.
 		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "In" });
@@ -167,7 +167,7 @@ public class Out : OpenWorld.Adapter.Boi.BusinessObject
 		s_vectorCount = 1;
 		s_typeCount = 1;
 		s_typeElements = new Type[s_typeCount];
-		s_typeElements[0] = OutParameter.initializeClass();
+		s_typeElements[c_OutParameter] = OutParameter.initializeClass();
 		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "Out" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
@@ -630,7 +630,7 @@ public class Scenarios : OpenWorld.Adapter.Boi.BusinessObject
 		// Scenarios lists itself as its only dependency because getScenarios and setScenarios nest
 		// a Scenarios element inside a Scenarios element. Calling initializeClass here only works
 		// because _TYPE_NAME was already assigned a few lines up.
-		s_typeElements[0] = initializeClass();
+		s_typeElements[c_Scenarios] = initializeClass();
 		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "Scenarios" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		// This is the only type that passes true as the last argument, while every other type here

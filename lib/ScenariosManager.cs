@@ -96,9 +96,9 @@ public class SelectionCriteria : BusinessObject {
 		s_vectorCount = 0;
 		s_typeCount = 3;
 		s_typeElements = new Type[s_typeCount];
-		s_typeElements[0] = Period.initializeClass();
-		s_typeElements[1] = In.initializeClass();
-		s_typeElements[2] = Out.initializeClass();
+		s_typeElements[c_Period] = Period.initializeClass();
+		s_typeElements[c_In] = In.initializeClass();
+		s_typeElements[c_Out] = Out.initializeClass();
 		// Registration must follow the element types being resolved above, because setDependencies
 		// and initializeTypeInfo receive s_typeElements and would otherwise get null entries.
 		setNames(Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "SelectionCriteria"});

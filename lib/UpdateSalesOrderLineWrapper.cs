@@ -90,7 +90,7 @@ public class UpdateSalesOrderLineWrapper : BusinessObject
   {
     // This must come before setDependencies and initializeTypeInfo, which both read
     // s_typeElements. If it were left unset, the slot would still be null when they run.
-    s_typeElements[0] = SalesOrderLineDetails.initializeClass();
+    s_typeElements[c_SalesOrderLineDetails] = SalesOrderLineDetails.initializeClass();
 
     setNames(Type.GetType(_TYPE_NAME), new string[] {
                                             _TAG_NAME, "UpdateSalesOrderLineWrapper" } );
